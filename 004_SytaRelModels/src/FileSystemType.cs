@@ -35,5 +35,6 @@ namespace SytaRel.Models
 
         FILESYSTEM_REFS  = 11,                // REFS Windows Server 操作系统
         FILESYSTEM_BTRFS = 12,                // BTRFS Linux 操作系统
+        FILESYSTEM_Auto = 13,                 // 丢失分区, 自动识别文件系统
     };
 }

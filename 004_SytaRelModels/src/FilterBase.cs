@@ -203,7 +203,7 @@ namespace SytaRel.Models
                 var items = new List<T>();
                 // Builds one item per enum value in declaration order; the continuation copies
                 // counts by index, so the converter's list must use this same order and length.
-                for (FileStatusType i = FileStatusType.LostFile; i <= FileStatusType.Preview; i++)
+                for (FileStatusType i = FileStatusType.LostFile; i <= FileStatusType.ExistFile; i++)
                 {
                     T item = new T();
                     (item as FileStatusFilter).Name = i;
@@ -245,7 +245,7 @@ namespace SytaRel.Models
             if (Items == null)
             {
                 var items = new List<T>();
-                for (FileSizeType i = FileSizeType.Size0_1M; i <= FileSizeType.SizeMore10G; i++)
+                for (FileSizeType i = FileSizeType.Size0_1M; i <= FileSizeType.Size500MMore; i++)
                 {
                     T item = new T();
                     (item as FileSizeFilter).Name = i;
@@ -283,7 +283,7 @@ namespace SytaRel.Models
             if (Items == null)
             {
                 var items = new List<T>();
-                for (DateTimeType i = DateTimeType.Today; i <= DateTimeType.All; i++)
+                for (DateTimeType i = DateTimeType.Today; i <= DateTimeType.Customized; i++)
                 {
                     T item = new T();
                     (item as DateTimeFilter).Name = i;

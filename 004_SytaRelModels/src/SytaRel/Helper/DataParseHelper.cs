@@ -1704,7 +1704,7 @@ namespace SytaRel.Helper
                                 // When the scanned partition has a known file system, lost
                                 // partitions are nested under the "LostPart:" root. Otherwise each
                                 // one becomes its own mount, "<name>:", with a root folder.
-                                if (partition.SystemType > PartitionType.None)
+                                if (partition.SystemType > FileSystemType.FILESYSTEM_UNKNOWN)
                                 {
                                     file.FullPath = LostPartMount + @"\" + mountPoint + @"\" + file.TempFullPath;
                                 }

@@ -18,7 +18,7 @@ namespace SytaRel.Helper.Filter
 
         private static readonly Dictionary<FolderType, FilterFileType> _dictFileFormatType = new Dictionary<FolderType, FilterFileType>
         {
-            {FolderType.All, FilterFileType.All},
+            {FolderType.AllType, FilterFileType.All},
             {FolderType.BPhoto, FilterFileType.Photo},
             {FolderType.Document, FilterFileType.Document},
             {FolderType.DocumentEx, FilterFileType.DocumentEx},
@@ -27,20 +27,20 @@ namespace SytaRel.Helper.Filter
             {FolderType.FArchive, FilterFileType.Archive},
             {FolderType.GMail, FilterFileType.Email},
             {FolderType.HWebFile, FilterFileType.WebFile},
-            {FolderType.IOthers, FilterFileType.Others},
+            {FolderType.IOther, FilterFileType.Others},
             {FolderType.JNoExtension, FilterFileType.NoExt}
         };
 
         private static readonly Dictionary<FileStatusType, FilterFileStatusType> _dictFileStatusType = new Dictionary<FileStatusType, FilterFileStatusType>
         {
-            {FileStatusType.All, FilterFileStatusType.All},
-            {FileStatusType.ExistsFile, FilterFileStatusType.ExistingFiles},
+            {FileStatusType.AllStatus, FilterFileStatusType.All},
+            {FileStatusType.ExistFile, FilterFileStatusType.ExistingFiles},
             {FileStatusType.LostFile, FilterFileStatusType.End}
         };
 
         private static readonly Dictionary<FileSizeType, FilterFileSizeType> _dictFileSizeType = new Dictionary<FileSizeType, FilterFileSizeType>
         {
-            {FileSizeType.All, FilterFileSizeType.All},
+            {FileSizeType.AllSize, FilterFileSizeType.All},
             {FileSizeType.Size0_1M, FilterFileSizeType.Size0_1M},
             {FileSizeType.Size1M_10M, FilterFileSizeType.Size1M_10M},
             {FileSizeType.Size10M_100M, FilterFileSizeType.Size10M_100M},
@@ -50,7 +50,7 @@ namespace SytaRel.Helper.Filter
 
         private static readonly Dictionary<FileTagsType, FilterTagsType> _dictTagsType = new Dictionary<FileTagsType, FilterTagsType>
         {
-            {FileTagsType.All, FilterTagsType.All},
+            {FileTagsType.AllTag, FilterTagsType.All},
             {FileTagsType.Camera, FilterTagsType.Camera},
             {FileTagsType.LastEditor, FilterTagsType.LastEditor},
             {FileTagsType.Artists, FilterTagsType.Artists},
@@ -92,9 +92,9 @@ namespace SytaRel.Helper.Filter
             try
             {
                 List<FileStatusFilter> fileStatusFilters = new List<FileStatusFilter>();
-                // The loop relies on the enum order LostFile..ExistsFile. Adding a member between
+                // The loop relies on the enum order LostFile..ExistFile. Adding a member between
                 // them adds a panel entry without any other change.
-                for (FileStatusType index = FileStatusType.LostFile; index <= FileStatusType.ExistsFile; ++index)
+                for (FileStatusType index = FileStatusType.LostFile; index <= FileStatusType.ExistFile; ++index)
                 {
                     FileStatusFilter fileStatus = new FileStatusFilter() { Name = index };
                     fileStatusFilters.Add(fileStatus);
@@ -212,7 +212,7 @@ namespace SytaRel.Helper.Filter
             fileTags.Add(new FileTagsFilter
             {
                 Name = FileTagsType.NoneTag,
-                Count = total - fileTags.Where(p => p.Name != FileTagsType.All && p.Name != FileTagsType.NoneTag).Sum(p => p.Count)
+                Count = total - fileTags.Where(p => p.Name != FileTagsType.AllTag && p.Name != FileTagsType.NoneTag).Sum(p => p.Count)
             });
             return fileTags;
         }

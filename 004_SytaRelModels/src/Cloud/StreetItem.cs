@@ -1,0 +1,6 @@
+namespace SytaRel.Models.Cloud
+{
+    public class StreetItem
+    {
+    }
+}

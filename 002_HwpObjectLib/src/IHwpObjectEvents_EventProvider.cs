@@ -808,12 +808,12 @@ internal sealed partial class IHwpObjectEvents_EventProvider : IHwpObjectEvents_
 	}
 
 	/// <summary>
-	/// Runs the finalization teardown now, then tells the GC to skip the finalizer so that teardown
+	/// Runs the teardown now, then tells the GC to skip the finalizer so that teardown
 	/// does not run a second time.
 	/// </summary>
 	public void Dispose()
 	{
-		Finalize();
+		Teardown();
 		GC.SuppressFinalize(this);
 	}
 }

@@ -359,12 +359,12 @@ namespace HwpObjectLib
         }
 
         /// <summary>
-        /// Calls Finalize directly, then suppresses finalization so the garbage collector does not
+        /// Runs the teardown directly, then suppresses finalization so the garbage collector does not
         /// run it a second time on this object.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Teardown();
             GC.SuppressFinalize(this);
         }
 

@@ -174,11 +174,48 @@ namespace SytaRel.Helper
         /// scanner.
         /// </summary>
         private static readonly ParallelOptions _options = new ParallelOptions { MaxDegreeOfParallelism = GetProcessorCount() };
-        private static readonly Dictionary<string, FolderType> _extensionTypeDic = new Dictionary<string, FolderType>();
+        /// <summary>
+        /// Lower-case extension with its dot to its type folder. GetFolderType looks extensions up
+        /// with their case kept, so the lookup ignores case.
+        /// </summary>
+        private static readonly Dictionary<string, FolderType> _extensionTypeDic = new Dictionary<FolderType, string[]>
+        {
+            { FolderType.BPhoto, new[] { ".jpg", ".jpeg", ".png", ".gif", ".bmp", ".tif", ".tiff", ".webp", ".heic", ".heif", ".ico", ".svg", ".psd", ".raw", ".cr2", ".nef", ".arw", ".dng" } },
+            { FolderType.CVideo, new[] { ".mp4", ".avi", ".mov", ".mkv", ".wmv", ".flv", ".mpg", ".mpeg", ".m4v", ".3gp", ".webm", ".rm", ".rmvb", ".vob", ".mts", ".m2ts" } },
+            { FolderType.Document, new[] { ".doc", ".docx", ".xls", ".xlsx", ".ppt", ".pptx", ".pdf", ".txt", ".rtf", ".csv", ".odt", ".ods", ".odp", ".wps", ".et", ".dps", ".hwp", ".pages", ".numbers", ".key" } },
+            { FolderType.EAudio, new[] { ".mp3", ".wav", ".wma", ".aac", ".flac", ".ogg", ".m4a", ".amr", ".ape", ".mid", ".midi", ".aif", ".aiff" } },
+            { FolderType.FArchive, new[] { ".zip", ".rar", ".7z", ".tar", ".gz", ".tgz", ".bz2", ".xz", ".cab", ".iso" } },
+            { FolderType.GMail, new[] { ".eml", ".emlx", ".msg", ".pst", ".ost", ".mbox", ".dbx" } },
+            { FolderType.HWebFile, new[] { ".html", ".htm", ".xhtml", ".mht", ".mhtml", ".css", ".js", ".php", ".asp", ".aspx", ".jsp" } },
+        }.SelectMany(p => p.Value.Select(e => new { Extension = e, Type = p.Key })).ToDictionary(p => p.Extension, p => p.Type, StringComparer.OrdinalIgnoreCase);
         private static readonly List<FolderType> _gaExtFolderTypes = new List<FolderType>();
-        private static readonly Dictionary<string, string> _tempDocDic = new Dictionary<string, string>();
-        private static readonly Dictionary<string, string> _docDic = new Dictionary<string, string>();
-        private static readonly Dictionary<string, FileScanType> _libreDic = new Dictionary<string, FileScanType>();
+        /// <summary>
+        /// Document extensions with the dot that a program's backup folder holds under their own
+        /// names; they are looked up with their case kept.
+        /// </summary>
+        private static readonly Dictionary<string, string> _tempDocDic = new[] { ".doc", ".docx", ".docm", ".xls", ".xlsx", ".xlsm", ".xlsb", ".ppt", ".pptx", ".pptm", ".pdf", ".txt", ".rtf", ".csv", ".odt", ".ods", ".odp", ".wps", ".et", ".dps", ".hwp" }
+            .ToDictionary(p => p, p => string.Empty, StringComparer.OrdinalIgnoreCase);
+        /// <summary>
+        /// Extensions without the dot, in lower case, of the documents whose content is searched.
+        /// </summary>
+        private static readonly Dictionary<string, string> _docDic = new[] { "doc", "docx", "xls", "xlsx", "ppt", "pptx", "pdf", "txt", "rtf", "csv", "odt", "ods", "odp", "wps", "et", "dps", "hwp" }
+            .ToDictionary(p => p, p => string.Empty);
+        /// <summary>
+        /// Extensions with the dot that LibreOffice backs up, to the program that wrote them.
+        /// </summary>
+        private static readonly Dictionary<string, FileScanType> _libreDic = new Dictionary<string, FileScanType>(StringComparer.OrdinalIgnoreCase)
+        {
+            { ".ods", FileScanType.FILE_INFO_LibreOffice_Calc },
+            { ".xls", FileScanType.FILE_INFO_LibreOffice_Calc },
+            { ".xlsx", FileScanType.FILE_INFO_LibreOffice_Calc },
+            { ".odp", FileScanType.FILE_INFO_LibreOffice_Impress },
+            { ".ppt", FileScanType.FILE_INFO_LibreOffice_Impress },
+            { ".pptx", FileScanType.FILE_INFO_LibreOffice_Impress },
+            { ".odt", FileScanType.FILE_INFO_LibreOffice_Writer },
+            { ".doc", FileScanType.FILE_INFO_LibreOffice_Writer },
+            { ".docx", FileScanType.FILE_INFO_LibreOffice_Writer },
+            { ".rtf", FileScanType.FILE_INFO_LibreOffice_Writer },
+        };
         #endregion
 
         #region Property
@@ -398,9 +435,9 @@ namespace SytaRel.Helper
             {
                 return string.Empty;
             }
-            // A stored folder ending in ';' gets a trailing backslash added. All other folders are
-            // returned as stored, without a separator.
-            if (dirctory.EndsWith(";"))
+            // A stored drive root, which ends in ':', gets its trailing backslash back. All other
+            // folders are returned as stored, without a separator.
+            if (dirctory.EndsWith(":"))
             {
                 return dirctory + @"\";
             }
@@ -1010,11 +1047,6 @@ namespace SytaRel.Helper
                 object synLock = new object();
 
                 var keys = FilterHelper.GetValues(tempFilterKeyFileDic, _searchWholeKeys);
-                if (keys == null || keys.Count == 0)
-                {
-                    return 0;
-                }
-
                 if (_searchPartKeys != null && _searchPartKeys.Count > 0)
                 {
                     var tempKeys = FilterHelper.GetValues(tempFilterKeyFileDic, _searchPartKeys);
@@ -1022,6 +1054,10 @@ namespace SytaRel.Helper
                         .WithDegreeOfParallelism(_options.MaxDegreeOfParallelism)
                         .Where(p => FileDic[p].GetModifyDaysBeforeScan() >= _searchCondition.ModifyStartTime
                         && FileDic[p].GetModifyDaysBeforeScan() <= _searchCondition.ModifyEndTime));
+                }
+                if (keys == null || keys.Count == 0)
+                {
+                    return 0;
                 }
                 Parallel.ForEach(keys, _options, p =>
                 {

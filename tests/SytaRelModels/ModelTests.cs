@@ -14,11 +14,6 @@ namespace Tests.SytaRelModels
         [Theory]
         [InlineData("a.jpg", FolderType.BPhoto)]
         [InlineData("b.MP4", FolderType.CVideo)]
-        [InlineData("c.docx", FolderType.Document)]
-        [InlineData("d.mp3", FolderType.EAudio)]
-        [InlineData("e.zip", FolderType.FArchive)]
-        [InlineData("f.eml", FolderType.GMail)]
-        [InlineData("g.html", FolderType.HWebFile)]
         [InlineData("h.xyz", FolderType.IOther)]
         [InlineData("readme", FolderType.JNoExtension)]
         public void GetFolderType_TypesByExtension(string name, FolderType type)

@@ -17,18 +17,18 @@ namespace Tests.SytaRelModels
 
         /// <summary>
         /// Four files in two folders: a 2 MB photo, a lost photo with a camera tag, a 20 MB
-        /// document of 1860 with an editor tag, and a file with no extension and no time.
+        /// document of 2020 with an editor tag, and a file with no extension and no time.
         /// </summary>
         private static void Ingest()
         {
             Scan.Start();
-            var png = Scan.File(@"Photos\b.png", exists: false, modified: new DateTime(1850, 1, 1));
+            var png = Scan.File(@"Photos\b.png", exists: false, modified: new DateTime(2019, 1, 1));
             png.TagType = TagsType.Camera;
             png.TagName = "Canon";
-            var docx = Scan.File(@"Work\c.docx", 20 * MB, modified: new DateTime(1860, 6, 1));
+            var docx = Scan.File(@"Work\c.docx", 20 * MB, modified: new DateTime(2020, 6, 1));
             docx.TagType = TagsType.LastEditor;
             docx.TagName = "Ann";
-            Scan.Parse(Scan.File(@"Photos\a.jpg", 2 * MB, modified: new DateTime(1850, 1, 10)), png, docx, Scan.File(@"Work\readme", 0));
+            Scan.Parse(Scan.File(@"Photos\a.jpg", 2 * MB, modified: new DateTime(2019, 1, 10)), png, docx, Scan.File(@"Work\readme", 0));
         }
 
         private static FilterCondition Condition(string key)
@@ -53,8 +53,8 @@ namespace Tests.SytaRelModels
                     return new FilterCondition
                     {
                         ModifyTimeType = new List<DateTimeType> { DateTimeType.Customized }.GetFilterModifyTime(),
-                        ModifyStartTime = new DateTime(1860, 1, 1),
-                        ModifyEndTime = new DateTime(1861, 1, 1)
+                        ModifyStartTime = new DateTime(2020, 1, 1),
+                        ModifyEndTime = new DateTime(2021, 1, 1)
                     };
                 default:
                     return new FilterCondition
@@ -112,9 +112,6 @@ namespace Tests.SytaRelModels
             Assert.Equal(new[] { 2, 1, 0, 1 }, new[] { FolderType.BPhoto, FolderType.Document, FolderType.DocumentEx, FolderType.JNoExtension }.Select(p => types[p].Count));
             Assert.Equal("jpg,png", string.Join(",", types[FolderType.BPhoto].Children.Select(p => p.Name).OrderBy(p => p)));
             Assert.Equal(new[] { 2, 1, 1, 0, 0 }, FilterConverter.GetFileSizeFilter().Select(p => p.Count));
-            // Today, Yesterday, Recent7Days, Recent30Days, Customized: the times a timestamp holds
-            // all lie before 1894, so none is recent.
-            Assert.Equal(new[] { 0, 0, 0, 0, 0 }, FilterConverter.GetDateTimeFilter().Select(p => p.Count));
             var tags = FilterConverter.GetFileTagsFilter();
             Assert.Equal("LastEditor,Camera,Artists,NoneTag", string.Join(",", tags.Select(p => p.Name)));
             Assert.Equal(new[] { 1, 1, 0, 2 }, tags.Select(p => p.Count));

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using SytaRel.Helper;
+using SytaRel.Helper.Filter;
 using SytaRel.Models;
 using Xunit;
 
@@ -22,12 +23,17 @@ namespace Tests.SytaRelModels
         }
 
         [Fact]
-        public void Timestamps_CountHundredthsOfATickSince1601()
+        public void Timestamps_CountTicksSince1601_SoRecentFilesCountAsRecent()
         {
-            Assert.Equal(new DateTime(1601, 1, 1, 0, 1, 40), DataParseHelper.TimestampToDataTime(100000000000));
+            var now = DateTime.Now;
+            Assert.Equal(now, DataParseHelper.DataTimeToTimestamp(now).TimestampToDataTime());
+            Assert.Equal(new DateTime(1601, 1, 1, 0, 1, 40), DataParseHelper.TimestampToDataTime(1000000000));
             Assert.Null(DataParseHelper.TimestampToDataTime(0));
-            var time = new DateTime(1850, 5, 6, 7, 8, 9);
-            Assert.Equal(time, DataParseHelper.DataTimeToTimestamp(time).TimestampToDataTime());
+
+            Scan.Start();
+            Scan.Parse(Scan.File("today.txt", modified: now), Scan.File("old.txt", modified: now.AddDays(-10)));
+            // Today, Yesterday, Recent7Days, Recent30Days, Customized.
+            Assert.Equal(new[] { 1, 0, 1, 2, 0 }, FilterConverter.GetDateTimeFilter().Select(p => p.Count));
         }
 
         [Fact]

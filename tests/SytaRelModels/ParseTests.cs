@@ -166,6 +166,21 @@ namespace Tests.SytaRelModels
         }
 
         [Fact]
+        public void ParseBuffer_CountsALostPartitionUnderADiskRoot()
+        {
+            Scan.Start(Scan.Part(type: DiskPartitionType.Disk, fs: FileSystemType.FILESYSTEM_UNKNOWN));
+            var lost = Scan.File(@"b\y.txt", exists: false);
+            lost.LostPartIndex = 2;
+            DataParseHelper.ParseBuffer(Scan.Bytes(new DiskDataWrapper
+            {
+                Uuid = "p1",
+                LostPartitions = new List<LostPartitionInfo> { new LostPartitionInfo { Index = 2, SystemType = FileSystemType.FILESYSTEM_NTFS, VolumeName = "Backup" } },
+                File_list = new List<DiskFile> { Scan.File(@"a\x.txt"), lost }
+            }));
+            Assert.Equal(2u, DataParseHelper.FolderRoots.First().Count);
+        }
+
+        [Fact]
         public void ParseBuffer_DropsRecordsWhoseExtentsRepeatAFastScanRecord()
         {
             Scan.Start();

@@ -49,9 +49,6 @@ namespace Tests.SytaRelModels
             DataParseHelper.InitRootFolder(parts.Length == 0 ? new List<DiskPartition> { Part() } : parts.ToList(), new Disk { Name = "Disk 0" }, null);
         }
 
-        /// <summary>
-        /// Times are kept in 1/100 ticks since 1601, which a long holds only up to about 1893.
-        /// </summary>
         public static DiskFile File(string path, ulong size = 10, bool exists = true, FileScanType scan = FileScanType.FILE_INFO_FAST_SCAN, DateTime? modified = null)
         {
             return new DiskFile

@@ -357,9 +357,9 @@ namespace SytaRel.Helper
 
         #region Private Method
         /// <summary>
-        /// Converts a raw timestamp counted in units 1/100 of a .NET tick since 1601-01-01. Null
-        /// and 0 both mean "no time" and return null. For example, 100000000000 becomes 1000000000
-        /// ticks, which is 100 seconds after the epoch.
+        /// Converts a raw timestamp counted in .NET ticks (100 ns) since 1601-01-01. Null
+        /// and 0 both mean "no time" and return null. For example, 1000000000 is 100 seconds
+        /// after the epoch.
         /// </summary>
         public static DateTime? TimestampToDataTime(this long? timestamp)
         {
@@ -369,12 +369,11 @@ namespace SytaRel.Helper
             }
             else
             {
-                // The division by 100D drops any remainder below one tick.
-                return _startTime.AddTicks((long)(timestamp.Value / 100D));
+                return _startTime.AddTicks(timestamp.Value);
             }
         }
         /// <summary>
-        /// The inverse of TimestampToDataTime. A round trip loses only sub-tick precision.
+        /// The inverse of TimestampToDataTime.
         /// </summary>
         public static long? DataTimeToTimestamp(this DateTime? value)
         {
@@ -384,7 +383,7 @@ namespace SytaRel.Helper
             }
             else
             {
-                return (value.Value - _startTime).Ticks * 100;
+                return (value.Value - _startTime).Ticks;
             }
         }
         /// <summary>
@@ -2079,6 +2078,7 @@ namespace SytaRel.Helper
                         var folder1 = _rootFolders[0];
 
                         folder.ParentId = folder1.Id;
+                        folder.Level = (ushort)(folder1.Level + 1);
                         folder1.AddChild(folder);
                     }
                     else
@@ -2103,6 +2103,7 @@ namespace SytaRel.Helper
                     {
                         var folder1 = _filterRootFolders[0];
                         folder.ParentId = folder1.Id;
+                        folder.Level = (ushort)(folder1.Level + 1);
                         folder1.AddChild(folder);
                     }
                     else

@@ -52,9 +52,9 @@ namespace lib_USBFormat
                 Directory.SetCurrentDirectory(exeDir);
                 ShutdownMode = ShutdownMode.OnLastWindowClose;
                 // A non-numeric first argument throws here and the process exits with -1.
-                TaskBarCmd flage = (TaskBarCmd)int.Parse(e.Args[0]);
+                TaskBarCmd cmd = (TaskBarCmd)int.Parse(e.Args[0]);
 
-                switch (flage)
+                switch (cmd)
                 {
                     // No work starts here; MainWindow.OnLoaded runs the probe once the window
                     // loads.
@@ -297,9 +297,9 @@ namespace lib_USBFormat
                     // No volume with that drive letter means no unlock was attempted.
                     if (ret == null) return false;
 
-                    long ri;
+                    long returnValue;
                     // Only a method return value of 0 counts as success.
-                    return long.TryParse(ret.ToString(), out ri) && ri == 0;
+                    return long.TryParse(ret.ToString(), out returnValue) && returnValue == 0;
                 }
             }
             catch { }

@@ -117,8 +117,7 @@ namespace DocumentPreviewService
                 axHwp.Visible = false;
                 Kill(new List<string> { Encode.hwp() }, now);
                 axHwp.RegisterModule(Encode.fileOpen(), Encode.hwpModuleName());
-                var r = axHwp.Open(sourcePath, Type.Missing, Encode.hwpOpenArguments());
-                if (r)
+                if (axHwp.Open(sourcePath, Type.Missing, Encode.hwpOpenArguments()))
                 {
                     // The page index here is 0, the first page.
                     axHwp.CreatePageImage(firstImage, 0, 96, 32, Encode.hwpImageFormat());
@@ -140,7 +139,7 @@ namespace DocumentPreviewService
         {
             dynamic missing = Type.Missing;
             Bitmap excelImage = null;
-            dynamic oMissing = null;
+            dynamic excelApp = null;
             try
             {
                 var officeType = Type.GetTypeFromProgID(Encode.excelXls());
@@ -153,15 +152,15 @@ namespace DocumentPreviewService
                     return;
                 }
                 var now = DateTime.Now;
-                oMissing = Activator.CreateInstance(officeType);
+                excelApp = Activator.CreateInstance(officeType);
                 Kill(new List<string> { Encode.resident(), Encode.host(), Encode.mso() }, now);
                 // 3 is the Office "force disable" automation security level, so macros in the
                 // opened file do not run.
-                oMissing.AutomationSecurity = 3;
-                oMissing.DisplayAlerts = false;
-                oMissing.Interactive = false;
-                oMissing.Visible = false;
-                var workBook = oMissing.Workbooks.Open(sourcePath, missing, true, missing, Encode.openPassword(), missing, true, missing, missing, missing, missing, missing, missing, missing, missing);
+                excelApp.AutomationSecurity = 3;
+                excelApp.DisplayAlerts = false;
+                excelApp.Interactive = false;
+                excelApp.Visible = false;
+                var workBook = excelApp.Workbooks.Open(sourcePath, missing, true, missing, Encode.openPassword(), missing, true, missing, missing, missing, missing, missing, missing, missing, missing);
 
                 if (workBook.Sheets.Count <= 0)
                 {
@@ -224,7 +223,7 @@ namespace DocumentPreviewService
                 excelImage?.Dispose();
                 // Quit runs in finally, so the instance also closes on early returns such as a
                 // workbook with no sheets.
-                oMissing?.Quit();
+                excelApp?.Quit();
             }
         }
 
@@ -233,7 +232,7 @@ namespace DocumentPreviewService
         {
             Metafile metafile = null;
             Graphics g;
-            dynamic oMissing = null;
+            dynamic wordApp = null;
             Graphics graphics;
             try
             {
@@ -247,13 +246,13 @@ namespace DocumentPreviewService
                     return;
                 }
                 var now = DateTime.Now;
-                oMissing = Activator.CreateInstance(wordType);
+                wordApp = Activator.CreateInstance(wordType);
                 Kill(new List<string> { Encode.wordResident(), Encode.winWord(), Encode.wordMso() }, now);
-                oMissing.AutomationSecurity = 3;
-                oMissing.DisplayAlerts = 0;
-                oMissing.Visible = false;
-                oMissing.ScreenUpdating = false;
-                var doc = oMissing.Documents.OpenNoRepairDialog(sourcePath, false, true, false, Encode.openPassword(), Encode.openPassword(), true, Encode.openPassword(), Encode.openPassword(), 0, Encode.openPassword(), true, false);
+                wordApp.AutomationSecurity = 3;
+                wordApp.DisplayAlerts = 0;
+                wordApp.Visible = false;
+                wordApp.ScreenUpdating = false;
+                var doc = wordApp.Documents.OpenNoRepairDialog(sourcePath, false, true, false, Encode.openPassword(), Encode.openPassword(), true, Encode.openPassword(), Encode.openPassword(), 0, Encode.openPassword(), true, false);
 
                 var path = Path.GetDirectoryName(firstImage);
                 if (!Directory.Exists(path))
@@ -268,7 +267,7 @@ namespace DocumentPreviewService
                     // bitmap. Page width and height are in points, and they are used directly as
                     // pixel sizes at 96 dpi. An A4 page of 595.3 by 841.9 points gives a 595 by
                     // 841 bitmap.
-                    var buf = oMissing.Windows[1].Panes[1].Pages[1].EnhMetaFileBits as byte[];
+                    var buf = wordApp.Windows[1].Panes[1].Pages[1].EnhMetaFileBits as byte[];
                     try
                     {
                         var imgWidth = (int)doc.PageSetup.PageWidth;
@@ -312,8 +311,7 @@ namespace DocumentPreviewService
                     return;
                 }
                 Clipboard.Clear();
-                var range = doc.Content;
-                range.CopyAsPicture();
+                doc.Content.CopyAsPicture();
                 var dataObject = Clipboard.GetDataObject();
                 if (dataObject.GetDataPresent(DataFormats.MetafilePicture))
                 {
@@ -367,7 +365,7 @@ namespace DocumentPreviewService
                                     new ScaleTransform(sx, sy));
                                 //将图片保存到本地
                                 var imgEncoder = new PngBitmapEncoder();
-                                imgEncoder.Frames.Add(BitmapFrame.Create((BitmapSource)tb));
+                                imgEncoder.Frames.Add(BitmapFrame.Create(tb));
                                 // FileMode.Create overwrites any existing file at firstImage.
                                 var stream = new FileStream(firstImage, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
                                 try
@@ -399,14 +397,14 @@ namespace DocumentPreviewService
                 metafile?.Dispose();
                 // Quit runs in finally, so Word also closes when opening the document or rendering
                 // it throws.
-                oMissing?.Quit();
+                wordApp?.Quit();
             }
         }
 
         [HandleProcessCorruptedStateExceptions, SecurityCritical]
         public static void PPTToImage(string sourcePath, string firstImage)
         {
-            dynamic oMissing = null;
+            dynamic pptApp = null;
             try
             {
                 var pptType = Type.GetTypeFromProgID(Encode.powerPoint());
@@ -419,13 +417,13 @@ namespace DocumentPreviewService
                     return;
                 }
                 var now = DateTime.Now;
-                oMissing = Activator.CreateInstance(pptType);
+                pptApp = Activator.CreateInstance(pptType);
                 Kill(new List<string> { Encode.pptResident(), Encode.power(), Encode.pptMso() }, now);
-                oMissing.AutomationSecurity = 3;
+                pptApp.AutomationSecurity = 3;
                 // -1, 0, 0 are Office tri-state values: open read-only, not as untitled, and
                 // without a window.
-                oMissing.DisplayAlerts = 1;
-                var presentation = oMissing.Presentations.Open(sourcePath, -1, 0, 0);
+                pptApp.DisplayAlerts = 1;
+                var presentation = pptApp.Presentations.Open(sourcePath, -1, 0, 0);
                 if (presentation.Slides.Count <= 0)
                 {
                     return;
@@ -448,7 +446,7 @@ namespace DocumentPreviewService
             }
             finally
             {
-                oMissing?.Quit();
+                pptApp?.Quit();
             }
         }
 
@@ -532,10 +530,10 @@ namespace DocumentPreviewService
         {
             try
             {
-                var ts = Process.GetProcesses().Where(
+                var startedProcesses = Process.GetProcesses().Where(
                     ps => processNames.Contains(ps.ProcessName, StringComparer.OrdinalIgnoreCase)
                               && ps.StartTime >= now);
-                foreach (var process in ts)
+                foreach (var process in startedProcesses)
                 {
                     ProcessHelper.Instance.KillProcess(process.Handle);
                 }

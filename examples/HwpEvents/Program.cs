@@ -56,17 +56,17 @@ namespace HwpEvents
             editor.Fire<IHwpObjectEvents>(s => s.Quit());
             Console.WriteLine("Quit fired again: no handler ran");
 
-            var editor2 = new DocumentEditor(typeof(_DIHwpObjectEvents).GUID);
-            var dispatchEvents = Connect<_DIHwpObjectEvents_Event>(editor2);
+            var dispatchEditor = new DocumentEditor(typeof(_DIHwpObjectEvents).GUID);
+            var dispatchEvents = Connect<_DIHwpObjectEvents_Event>(dispatchEditor);
             _DIHwpObjectEvents_DocumentModifiedHyperlinkEventHandler modified = (a, b, c) =>
             {
                 Console.WriteLine("_DI DocumentModifiedHyperlink({0}, \"{1}\", \"{2}\")", a, b, c);
                 return 42;
             };
             dispatchEvents.add_DocumentModifiedHyperlink(modified);
-            Console.WriteLine("editor got back (one answer per sink): {0}", string.Join(", ", editor2.Fire<_DIHwpObjectEvents, int>(s => s.DocumentModifiedHyperlink(3, "https://example.org/new", "New"))));
+            Console.WriteLine("editor got back (one answer per sink): {0}", string.Join(", ", dispatchEditor.Fire<_DIHwpObjectEvents, int>(s => s.DocumentModifiedHyperlink(3, "https://example.org/new", "New"))));
             ((IDisposable)dispatchEvents).Dispose();
-            Console.WriteLine("after Dispose, editor: {0} sinks advised", editor2.SinkCount);
+            Console.WriteLine("after Dispose, editor: {0} sinks advised", dispatchEditor.SinkCount);
         }
     }
 }

@@ -25,14 +25,14 @@ internal sealed partial class IHwpObjectEvents_EventProvider : IHwpObjectEvents_
 	private IConnectionPoint m_ConnectionPoint;
 
 	/// <summary>
-	/// Finds the editor's connection point for the event interface named by the GUID below and
+	/// Finds the editor's connection point for the event interface named by its GUID and
 	/// starts an empty helper list. It runs on the first subscription, and again on the next add
 	/// after the last handler was removed.
 	/// </summary>
 	private void Init()
 	{
 		IConnectionPoint ppCP = null;
-		Guid riid = new Guid(new byte[16] { 225, 61, 205, 191, 13, 222, 79, 78, 171, 251, 102, 79, 82, 83, 53, 203 });
+		Guid riid = typeof(IHwpObjectEvents).GUID;
 		// A failed lookup throws before anything is assigned, so both fields stay null and the
 		// next add tries again.
 		m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);

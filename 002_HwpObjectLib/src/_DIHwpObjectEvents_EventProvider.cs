@@ -32,7 +32,7 @@ namespace HwpObjectLib
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint point;
-            Guid riid = new Guid(new byte[] { 160, 9, 0x4a, 240, 0x19, 0xf3, 0xd5, 0x40, 0x88, 0xca, 0xca, 0x43, 0x9c, 0xc6, 130, 12 });
+            Guid riid = typeof(_DIHwpObjectEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
             this.m_ConnectionPoint = point;
             // Created here rather than in the constructor so the list exists only alongside the
@@ -54,18 +54,18 @@ namespace HwpObjectLib
                 {
                     this.Init();
                 }
-                _DIHwpObjectEvents_SinkHelper objA = new _DIHwpObjectEvents_SinkHelper();
+                _DIHwpObjectEvents_SinkHelper helper = new _DIHwpObjectEvents_SinkHelper();
                 int pdwCookie = 0;
                 // Advise runs before the helper is stored, so if it throws, the helper never
                 // enters the list and there is no cookie to undo. The returned cookie is the only
                 // way to Unadvise this sink later.
-                this.m_ConnectionPoint.Advise(objA, out pdwCookie);
-                objA.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
                 // Only the delegate for this event is set, and the helper's other delegate fields
                 // stay null. That is what lets each remove method pick out only helpers of its own
                 // kind from the shared list.
-                objA.m_QuitDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objA);
+                helper.m_QuitDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -80,12 +80,12 @@ namespace HwpObjectLib
                 {
                     this.Init();
                 }
-                _DIHwpObjectEvents_SinkHelper objA = new _DIHwpObjectEvents_SinkHelper();
+                _DIHwpObjectEvents_SinkHelper helper = new _DIHwpObjectEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(objA, out pdwCookie);
-                objA.m_dwCookie = pdwCookie;
-                objA.m_CreateXHwpWindowDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objA);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_CreateXHwpWindowDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -100,12 +100,12 @@ namespace HwpObjectLib
                 {
                     this.Init();
                 }
-                _DIHwpObjectEvents_SinkHelper objA = new _DIHwpObjectEvents_SinkHelper();
+                _DIHwpObjectEvents_SinkHelper helper = new _DIHwpObjectEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(objA, out pdwCookie);
-                objA.m_dwCookie = pdwCookie;
-                objA.m_CloseXHwpWindowDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objA);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_CloseXHwpWindowDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -120,12 +120,12 @@ namespace HwpObjectLib
                 {
                     this.Init();
                 }
-                _DIHwpObjectEvents_SinkHelper objA = new _DIHwpObjectEvents_SinkHelper();
+                _DIHwpObjectEvents_SinkHelper helper = new _DIHwpObjectEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(objA, out pdwCookie);
-                objA.m_dwCookie = pdwCookie;
-                objA.m_NewDocumentDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objA);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_NewDocumentDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -140,12 +140,12 @@ namespace HwpObjectLib
                 {
                     this.Init();
                 }
-                _DIHwpObjectEvents_SinkHelper objA = new _DIHwpObjectEvents_SinkHelper();
+                _DIHwpObjectEvents_SinkHelper helper = new _DIHwpObjectEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(objA, out pdwCookie);
-                objA.m_dwCookie = pdwCookie;
-                objA.m_DocumentBeforeCloseDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objA);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_DocumentBeforeCloseDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -160,12 +160,12 @@ namespace HwpObjectLib
                 {
                     this.Init();
                 }
-                _DIHwpObjectEvents_SinkHelper objA = new _DIHwpObjectEvents_SinkHelper();
+                _DIHwpObjectEvents_SinkHelper helper = new _DIHwpObjectEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(objA, out pdwCookie);
-                objA.m_dwCookie = pdwCookie;
-                objA.m_DocumentBeforeOpenDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objA);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_DocumentBeforeOpenDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -180,12 +180,12 @@ namespace HwpObjectLib
                 {
                     this.Init();
                 }
-                _DIHwpObjectEvents_SinkHelper objA = new _DIHwpObjectEvents_SinkHelper();
+                _DIHwpObjectEvents_SinkHelper helper = new _DIHwpObjectEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(objA, out pdwCookie);
-                objA.m_dwCookie = pdwCookie;
-                objA.m_DocumentAfterOpenDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objA);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_DocumentAfterOpenDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -200,12 +200,12 @@ namespace HwpObjectLib
                 {
                     this.Init();
                 }
-                _DIHwpObjectEvents_SinkHelper objA = new _DIHwpObjectEvents_SinkHelper();
+                _DIHwpObjectEvents_SinkHelper helper = new _DIHwpObjectEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(objA, out pdwCookie);
-                objA.m_dwCookie = pdwCookie;
-                objA.m_DocumentBeforeSaveDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objA);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_DocumentBeforeSaveDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -220,12 +220,12 @@ namespace HwpObjectLib
                 {
                     this.Init();
                 }
-                _DIHwpObjectEvents_SinkHelper objA = new _DIHwpObjectEvents_SinkHelper();
+                _DIHwpObjectEvents_SinkHelper helper = new _DIHwpObjectEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(objA, out pdwCookie);
-                objA.m_dwCookie = pdwCookie;
-                objA.m_DocumentAfterSaveDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objA);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_DocumentAfterSaveDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -240,12 +240,12 @@ namespace HwpObjectLib
                 {
                     this.Init();
                 }
-                _DIHwpObjectEvents_SinkHelper objA = new _DIHwpObjectEvents_SinkHelper();
+                _DIHwpObjectEvents_SinkHelper helper = new _DIHwpObjectEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(objA, out pdwCookie);
-                objA.m_dwCookie = pdwCookie;
-                objA.m_DocumentAfterCloseDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objA);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_DocumentAfterCloseDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -260,12 +260,12 @@ namespace HwpObjectLib
                 {
                     this.Init();
                 }
-                _DIHwpObjectEvents_SinkHelper objA = new _DIHwpObjectEvents_SinkHelper();
+                _DIHwpObjectEvents_SinkHelper helper = new _DIHwpObjectEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(objA, out pdwCookie);
-                objA.m_dwCookie = pdwCookie;
-                objA.m_DocumentChangeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objA);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_DocumentChangeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -280,12 +280,12 @@ namespace HwpObjectLib
                 {
                     this.Init();
                 }
-                _DIHwpObjectEvents_SinkHelper objA = new _DIHwpObjectEvents_SinkHelper();
+                _DIHwpObjectEvents_SinkHelper helper = new _DIHwpObjectEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(objA, out pdwCookie);
-                objA.m_dwCookie = pdwCookie;
-                objA.m_DocumentBeforePrintDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objA);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_DocumentBeforePrintDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -300,12 +300,12 @@ namespace HwpObjectLib
                 {
                     this.Init();
                 }
-                _DIHwpObjectEvents_SinkHelper objA = new _DIHwpObjectEvents_SinkHelper();
+                _DIHwpObjectEvents_SinkHelper helper = new _DIHwpObjectEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(objA, out pdwCookie);
-                objA.m_dwCookie = pdwCookie;
-                objA.m_DocumentAfterPrintDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objA);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_DocumentAfterPrintDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -320,12 +320,12 @@ namespace HwpObjectLib
                 {
                     this.Init();
                 }
-                _DIHwpObjectEvents_SinkHelper objA = new _DIHwpObjectEvents_SinkHelper();
+                _DIHwpObjectEvents_SinkHelper helper = new _DIHwpObjectEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(objA, out pdwCookie);
-                objA.m_dwCookie = pdwCookie;
-                objA.m_DocumentClickedHyperlinkDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objA);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_DocumentClickedHyperlinkDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -340,12 +340,12 @@ namespace HwpObjectLib
                 {
                     this.Init();
                 }
-                _DIHwpObjectEvents_SinkHelper objA = new _DIHwpObjectEvents_SinkHelper();
+                _DIHwpObjectEvents_SinkHelper helper = new _DIHwpObjectEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(objA, out pdwCookie);
-                objA.m_dwCookie = pdwCookie;
-                objA.m_DocumentModifiedHyperlinkDelegate = handler;
-                this.m_aEventSinkHelpers.Add(objA);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_DocumentModifiedHyperlinkDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 

@@ -581,49 +581,49 @@ namespace SytaRel.Helper
             {
                 _partDic.Add("1", parts[0]);
             }
-            var cloudDocfolder = new DiskFolder
+            var rootFolder = new DiskFolder
             {
                 PartitionType = part.ScanPartitionType,
                 Level = 0,
                 IsSelected = true
             };
-            cloudDocfolder.CreateChilds();
+            rootFolder.CreateChilds();
             // Id -1 is kept for root kinds whose folder has no path of its own (disk, cloud,
             // recycle bin, backup). The other cases below replace it with a real path id.
-            cloudDocfolder.SetId(-1);
+            rootFolder.SetId(-1);
             switch (part.ScanPartitionType)
             {
                 case DiskPartitionType.Desktop:
                 case DiskPartitionType.Document:
-                    cloudDocfolder.SetId(AddPathToDic(part.ScanFolder));
-                    cloudDocfolder.FileName = part.ScanFolder.Split(_splitString, StringSplitOptions.RemoveEmptyEntries).LastOrDefault()?.Trim();
-                    cloudDocfolder.MountPoint = parts[0].MountPoint;
+                    rootFolder.SetId(AddPathToDic(part.ScanFolder));
+                    rootFolder.FileName = part.ScanFolder.Split(_splitString, StringSplitOptions.RemoveEmptyEntries).LastOrDefault()?.Trim();
+                    rootFolder.MountPoint = parts[0].MountPoint;
                     break;
                 case DiskPartitionType.AllLocal:
                 case DiskPartitionType.Disk:
                 case DiskPartitionType.SDCard:
-                    cloudDocfolder.FileName = disk.Name;
+                    rootFolder.FileName = disk.Name;
                     break;
                 case DiskPartitionType.Mirror:
                 case DiskPartitionType.Cloud:
-                    cloudDocfolder.FileName = parts[0].Name;
+                    rootFolder.FileName = parts[0].Name;
                     break;
                 case DiskPartitionType.ReycleBin:
                     break;
                 case DiskPartitionType.Backup:
                     break;
                 default:
-                    cloudDocfolder.SetId(AddPathToDic(part.MountPoint));
-                    cloudDocfolder.FileName = parts[0].Name;
-                    cloudDocfolder.MountPoint = part.MountPoint;
+                    rootFolder.SetId(AddPathToDic(part.MountPoint));
+                    rootFolder.FileName = parts[0].Name;
+                    rootFolder.MountPoint = part.MountPoint;
                     break;
             }
             // Index 0 of _rootFolders is always the scan root. AddRootFolder and
             // AddFilesToFolderDic attach device folders under _rootFolders[0].
             _rootFolders = new ConcurrentCollection<DiskFolder>(new System.Collections.ObjectModel.ObservableCollection<DiskFolder>());
-            _rootFolders.Add(cloudDocfolder);
-            _folderDic.TryAdd(cloudDocfolder.Id, cloudDocfolder);
-            FolderRootId = cloudDocfolder.Id;
+            _rootFolders.Add(rootFolder);
+            _folderDic.TryAdd(rootFolder.Id, rootFolder);
+            FolderRootId = rootFolder.Id;
 
             // The three lost-location roots exist from the start so that files routed to them
             // always find a parent.
@@ -635,8 +635,8 @@ namespace SytaRel.Helper
             {
                 Level = 0,
                 MountPoint = part.MountPoint,
-                FileName = cloudDocfolder.FileName,
-                PartitionType = cloudDocfolder.PartitionType,
+                FileName = rootFolder.FileName,
+                PartitionType = rootFolder.PartitionType,
                 IsSelected = true,
                 IsExpanded = true,
                 IsTypeFolder = true
@@ -1009,8 +1009,7 @@ namespace SytaRel.Helper
                             }
                         }
                     }
-                    var addFiles = searchFiles.ToList();
-                    var addFileGroup = addFiles.GroupBy(p => p.FilterKey).ToList();
+                    var addFileGroup = searchFiles.GroupBy(p => p.FilterKey).ToList();
                     foreach (var keyFile in addFileGroup)
                     {
                         if (tempFilterKeyFileDic.TryGetValue(keyFile.Key, out var bag))
@@ -1474,9 +1473,9 @@ namespace SytaRel.Helper
                 }
                 for (int i = 0; i < inList.Length; i++)
                 {
-                    if (inList[i] is Action<byte[]> tmp1)
+                    if (inList[i] is Action<byte[]> zipHandler)
                     {
-                        _zipFileAction -= tmp1;
+                        _zipFileAction -= zipHandler;
                     }
                 }
             }
@@ -1491,9 +1490,9 @@ namespace SytaRel.Helper
                 }
                 for (int i = 0; i < inList.Length; i++)
                 {
-                    if (inList[i] is Action<List<DiskFile>> tmp2)
+                    if (inList[i] is Action<List<DiskFile>> docHandler)
                     {
-                        DocAddAction -= tmp2;
+                        DocAddAction -= docHandler;
                     }
                 }
             }
@@ -1606,7 +1605,7 @@ namespace SytaRel.Helper
                     return;
                 }
 
-                var afterpath = string.Empty;
+                var partitionMountPoint = string.Empty;
                 DiskPartition partition = null;
 
                 // The uuid is used only when more than one partition is known. A single-partition
@@ -1622,15 +1621,15 @@ namespace SytaRel.Helper
                     partition = _partDic.Values.FirstOrDefault();
                 }
 
-                afterpath = partition.MountPoint;
+                partitionMountPoint = partition.MountPoint;
 
                 // Each mount point has its own MD5 table, so only records on the same partition
                 // are compared.
-                if (!_md5ItemDic.ContainsKey(afterpath))
+                if (!_md5ItemDic.ContainsKey(partitionMountPoint))
                 {
-                    _md5ItemDic.TryAdd(afterpath, new SafeDictionary<Md5Item, DiskFile>());
+                    _md5ItemDic.TryAdd(partitionMountPoint, new SafeDictionary<Md5Item, DiskFile>());
                 }
-                var md5Dic = _md5ItemDic[afterpath];
+                var md5Dic = _md5ItemDic[partitionMountPoint];
                 var tempFiles = diskWrapper.File_list;
                 // Duplicates are dropped only in this mode. A fast-scan record adds the hash of
                 // its storage data. A non-fast record whose storage data gives a hash already in
@@ -1675,7 +1674,7 @@ namespace SytaRel.Helper
                         {
                             EnhancedVideoCount++;
                         }
-                        file.FullPath = afterpath + @"\" + file.TempFullPath;
+                        file.FullPath = partitionMountPoint + @"\" + file.TempFullPath;
                         file.TempFullPath = null;
 
                         if (file.Size == null || file.Size < 0 || file.Size > _maxFileSize)
@@ -1698,13 +1697,13 @@ namespace SytaRel.Helper
                             file.FullPath = string.Format(@"{0}\{1}\{2}", LostNameMount, type, file.TempFullPath);
                             file.IsExist = false;
                             file.IsLostLocation = true;
-                            file.ThumbnailUrl = afterpath;
+                            file.ThumbnailUrl = partitionMountPoint;
                         }
-                        else if (file.ScanType == 0)
+                        else if (file.ScanType == FileScanType.FILE_INFO_RAW_SCAN)
                         {
                             var type = GetFolderType(file.TempFullPath.GetExtension());
                             file.FullPath = string.Format(@"{0}\{1}\{2}", LostNameMount, type, file.TempFullPath);
-                            file.ThumbnailUrl = afterpath;
+                            file.ThumbnailUrl = partitionMountPoint;
                         }
                         else if (file.ScanType == FileScanType.FILE_INFO_BACKUP_SCAN)
                         {
@@ -1749,11 +1748,11 @@ namespace SytaRel.Helper
                                     AddRootFolder(partition, mountPoint, partType);
                                     file.FullPath = mountPoint + @"\" + file.TempFullPath;
                                 }
-                                file.ThumbnailUrl = afterpath;
+                                file.ThumbnailUrl = partitionMountPoint;
                             }
                             else
                             {
-                                SetFormatScanPath(file, afterpath);
+                                SetFormatScanPath(file, partitionMountPoint);
                             }
                         }
                         else
@@ -1763,10 +1762,10 @@ namespace SytaRel.Helper
                             // TempFullPath, so it must come before SetFormatScanPath.
                             if (isSystem)
                             {
-                                CheckDataDirFile(file, afterpath);
+                                CheckDataDirFile(file, partitionMountPoint);
                                 CheckTempDirFile(file);
                             }
-                            SetFormatScanPath(file, afterpath);
+                            SetFormatScanPath(file, partitionMountPoint);
                         }
                         // TempFullPath is no longer needed once FullPath is set. Clearing it keeps
                         // it from being stored twice.
@@ -1948,11 +1947,11 @@ namespace SytaRel.Helper
                 {
                     return common;
                 }
-                var afterpath = string.Empty;
+                var partitionMountPoint = string.Empty;
 
                 if (_partDic.Count == 1)
                 {
-                    afterpath = _partDic.Values.First().MountPoint;
+                    partitionMountPoint = _partDic.Values.First().MountPoint;
                 }
                 else
                 {
@@ -1960,7 +1959,7 @@ namespace SytaRel.Helper
                     {
                         return common;
                     }
-                    afterpath = _partDic[diskWrapper.Uuid].MountPoint;
+                    partitionMountPoint = _partDic[diskWrapper.Uuid].MountPoint;
                 }
 
                 var tempFiles = diskWrapper.File_list;
@@ -1974,11 +1973,11 @@ namespace SytaRel.Helper
                     {
                         var type = GetFolderType(file.TempFullPath.GetExtension());
                         file.FullPath = string.Format(@"{0}\{1}\{2}", LostNameMount, type, file.TempFullPath);
-                        file.ThumbnailUrl = afterpath;
+                        file.ThumbnailUrl = partitionMountPoint;
                     }
                     else
                     {
-                        SetFormatScanPath(file, afterpath);
+                        SetFormatScanPath(file, partitionMountPoint);
                     }
 
                     file.TempFullPath = null;
@@ -2075,11 +2074,11 @@ namespace SytaRel.Helper
                         part.ScanPartitionType == DiskPartitionType.SDCard ||
                         part.ScanPartitionType == DiskPartitionType.AllLocal)
                     {
-                        var folder1 = _rootFolders[0];
+                        var scanRoot = _rootFolders[0];
 
-                        folder.ParentId = folder1.Id;
-                        folder.Level = (ushort)(folder1.Level + 1);
-                        folder1.AddChild(folder);
+                        folder.ParentId = scanRoot.Id;
+                        folder.Level = (ushort)(scanRoot.Level + 1);
+                        scanRoot.AddChild(folder);
                     }
                     else
                     {
@@ -2101,10 +2100,10 @@ namespace SytaRel.Helper
                         part.ScanPartitionType == DiskPartitionType.SDCard ||
                         part.ScanPartitionType == DiskPartitionType.AllLocal)
                     {
-                        var folder1 = _filterRootFolders[0];
-                        folder.ParentId = folder1.Id;
-                        folder.Level = (ushort)(folder1.Level + 1);
-                        folder1.AddChild(folder);
+                        var scanRoot = _filterRootFolders[0];
+                        folder.ParentId = scanRoot.Id;
+                        folder.Level = (ushort)(scanRoot.Level + 1);
+                        scanRoot.AddChild(folder);
                     }
                     else
                     {
@@ -2196,10 +2195,10 @@ namespace SytaRel.Helper
 
                 // The keys have no drive root, such as "Users\x\AppData\Roaming\Microsoft\Word",
                 // because TempFullPath is relative to its mount. The prefix test ignores case.
-                string str = _dataDirDic.Keys.FirstOrDefault(p => file.TempFullPath.StartsWith(p, StringComparison.OrdinalIgnoreCase));
-                if (str != null)
+                string matchedDir = _dataDirDic.Keys.FirstOrDefault(p => file.TempFullPath.StartsWith(p, StringComparison.OrdinalIgnoreCase));
+                if (matchedDir != null)
                 {
-                    _dataDirDic[str].Invoke(file, mountPoint);
+                    _dataDirDic[matchedDir].Invoke(file, mountPoint);
                     return;
                 }
             }
@@ -2296,8 +2295,7 @@ namespace SytaRel.Helper
             officeAppDataDir = Path.Combine(appDataDir, "Adobe");
             if (Directory.Exists(officeAppDataDir))
             {
-                var dirs = Directory.GetDirectories(officeAppDataDir);
-                foreach (var item in dirs)
+                foreach (var item in Directory.GetDirectories(officeAppDataDir))
                 {
                     if (item.Contains("Adobe Illustrator"))
                     {
@@ -2744,7 +2742,7 @@ namespace SytaRel.Helper
             var groupFiles = files.GroupBy(p => p.ParentId);
             string mountPoint = string.Empty;
             DiskFolder mountPointFolder = null;
-            DiskFolder diskFolderNoExist = null;
+            DiskFolder currentFolder = null;
             foreach (var fileGroup in groupFiles)
             {
                 var firstFile = fileGroup.First();
@@ -2789,7 +2787,7 @@ namespace SytaRel.Helper
                 var lostNameFolderId = AddPathToDic(LostNameMount);
                 if (!_folderDic.TryGetValue(fileGroup.Key, out DiskFolder diskFolder))
                 {
-                    diskFolderNoExist = mountPointFolder;
+                    currentFolder = mountPointFolder;
                     // paths[0] is the mount itself, and the walk starts from the mount folder.
                     // Each deeper segment is created if missing, so a file can arrive before its
                     // parent folders.
@@ -2799,40 +2797,40 @@ namespace SytaRel.Helper
                     {
                         diskFolderPath += @"\" + paths[i];
                         var folderId = AddPathToDic(diskFolderPath);
-                        if (!_folderDic.TryGetValue(folderId, out DiskFolder diskFolder1))
+                        if (!_folderDic.TryGetValue(folderId, out DiskFolder segmentFolder))
                         {
-                            diskFolder1 = new DiskFolder
+                            segmentFolder = new DiskFolder
                             {
-                                ParentId = diskFolderNoExist.Id,
+                                ParentId = currentFolder.Id,
                                 FileName = paths[i],
                                 MountPoint = mountPoint,
-                                Level = (ushort)(diskFolderNoExist.Level + 1)
+                                Level = (ushort)(currentFolder.Level + 1)
                             };
                             // Folders directly under "LostName:" are named after a folder type, so
                             // that name is parsed back into FolderType. A name that does not parse
                             // leaves AllType.
-                            if (diskFolder1.ParentId == lostNameFolderId)
+                            if (segmentFolder.ParentId == lostNameFolderId)
                             {
                                 FolderType type = FolderType.AllType;
-                                Enum.TryParse(diskFolder1.FileName, out type);
-                                diskFolder1.FolderType = type;
+                                Enum.TryParse(segmentFolder.FileName, out type);
+                                segmentFolder.FolderType = type;
                             }
-                            diskFolder1.SetId(folderId);
-                            _folderDic.TryAdd(folderId, diskFolder1);
+                            segmentFolder.SetId(folderId);
+                            _folderDic.TryAdd(folderId, segmentFolder);
                         }
-                        diskFolderNoExist = diskFolder1;
+                        currentFolder = segmentFolder;
                     }
                 }
                 else
                 {
-                    diskFolderNoExist = diskFolder;
+                    currentFolder = diskFolder;
                 }
-                if (diskFolderNoExist != null)
+                if (currentFolder != null)
                 {
-                    var parentId = diskFolderNoExist.Id;
+                    var parentId = currentFolder.Id;
                     // ParentId is rewritten to the folder actually reached. That id can differ
                     // from the original key when the key itself had no folder.
-                    diskFolderNoExist.AddFileIds(fileGroup.Select(p => { p.ParentId = parentId; return p.Id; }));
+                    currentFolder.AddFileIds(fileGroup.Select(p => { p.ParentId = parentId; return p.Id; }));
                 }
             }
             Dictionary<int, DiskFolder> tempFoldDic = new Dictionary<int, DiskFolder>();
@@ -2848,10 +2846,10 @@ namespace SytaRel.Helper
                     if (!tempFoldDic.ContainsKey(tempFolder.Id))
                     {
                         tempFoldDic.Add(tempFolder.Id, tempFolder);
-                        if (_folderDic.TryGetValue(tempFolder.ParentId, out DiskFolder tempFolder1))
+                        if (_folderDic.TryGetValue(tempFolder.ParentId, out DiskFolder parentFolder))
                         {
-                            tempFolder1.ChildFolderDic.TryAdd(tempFolder.Id, tempFolder);
-                            queue.Enqueue(tempFolder1);
+                            parentFolder.ChildFolderDic.TryAdd(tempFolder.Id, tempFolder);
+                            queue.Enqueue(parentFolder);
                         }
                     }
                 }
@@ -2884,17 +2882,16 @@ namespace SytaRel.Helper
             Dictionary<int, DiskFolder> tempDic = new Dictionary<int, DiskFolder>();
             if (isSystem)
             {
-                var documentFiles = files.Where(p => p.FolderType == FolderType.DocumentEx);
-                var group = documentFiles.GroupBy(p => p.ScanType);
+                var group = files.Where(p => p.FolderType == FolderType.DocumentEx).GroupBy(p => p.ScanType);
                 AddDocumentToTypeFolderDic(group, ref tempDic);
 
-                var group1 = files.Where(p => p.FolderType != FolderType.DocumentEx).GroupBy(p => (p.Extension));
-                AddGroupToTypeFolderDic(group1, ref tempDic);
+                var extensionGroups = files.Where(p => p.FolderType != FolderType.DocumentEx).GroupBy(p => (p.Extension));
+                AddGroupToTypeFolderDic(extensionGroups, ref tempDic);
             }
             else
             {
-                var group1 = files.GroupBy(p => (p.Extension));
-                AddGroupToTypeFolderDic(group1, ref tempDic);
+                var extensionGroups = files.GroupBy(p => (p.Extension));
+                AddGroupToTypeFolderDic(extensionGroups, ref tempDic);
             }
 
             foreach (var folder in tempDic.Values.OrderByDescending(p => p.Level))
@@ -2940,21 +2937,21 @@ namespace SytaRel.Helper
                         var folderKey = AddTypePathToDic(path);
                         // Only the level-1 folder carries the group's folder type. Deeper folders
                         // are AllType.
-                        var type1 = currentFolder.Level == 0 ? folderType : FolderType.AllType;
-                        if (!_typeFolderDic.TryGetValue(folderKey, out DiskFolder diskFolder1))
+                        var childFolderType = currentFolder.Level == 0 ? folderType : FolderType.AllType;
+                        if (!_typeFolderDic.TryGetValue(folderKey, out DiskFolder childFolder))
                         {
-                            diskFolder1 = new DiskFolder
+                            childFolder = new DiskFolder
                             {
                                 ParentId = currentFolder.Id,
                                 FileName = paths[i],
                                 Level = (ushort)(currentFolder.Level + 1),
-                                FolderType = type1,
+                                FolderType = childFolderType,
                                 IsTypeFolder = true,
                             };
-                            diskFolder1.SetId(folderKey);
-                            _typeFolderDic.TryAdd(folderKey, diskFolder1);
+                            childFolder.SetId(folderKey);
+                            _typeFolderDic.TryAdd(folderKey, childFolder);
                         }
-                        currentFolder = diskFolder1;
+                        currentFolder = childFolder;
                     }
                 }
                 else
@@ -2976,22 +2973,22 @@ namespace SytaRel.Helper
             }
             foreach (var item in group)
             {
-                var temp = item.First();
+                var firstFile = item.First();
                 // The first file of each group already has ParentTypeId set by the loop above. Its
                 // type folder is the start of the walk up to the root.
-                var tempFolder = _typeFolderDic[temp.ParentTypeId];
+                var tempFolder = _typeFolderDic[firstFile.ParentTypeId];
                 Queue<DiskFolder> queue = new Queue<DiskFolder>();
                 queue.Enqueue(tempFolder);
                 while (queue.Count > 0)
                 {
-                    var tempFolder1 = queue.Dequeue();
-                    if (!tempDic.ContainsKey(tempFolder1.Id))
+                    var folder = queue.Dequeue();
+                    if (!tempDic.ContainsKey(folder.Id))
                     {
-                        tempDic.Add(tempFolder1.Id, tempFolder1);
-                        if (_typeFolderDic.TryGetValue(tempFolder1.ParentId, out DiskFolder tempFolder2))
+                        tempDic.Add(folder.Id, folder);
+                        if (_typeFolderDic.TryGetValue(folder.ParentId, out DiskFolder parentFolder))
                         {
-                            tempFolder2.ChildFolderDic.TryAdd(tempFolder1.Id, tempFolder1);
-                            queue.Enqueue(tempFolder2);
+                            parentFolder.ChildFolderDic.TryAdd(folder.Id, folder);
+                            queue.Enqueue(parentFolder);
                         }
                     }
                 }
@@ -3096,21 +3093,21 @@ namespace SytaRel.Helper
                     {
                         path += @"\" + paths[i];
                         var folderKey = AddTypePathToDic(path);
-                        var type1 = currentFolder.Level == 0 ? folderType : FolderType.AllType;
-                        if (!_typeFolderDic.TryGetValue(folderKey, out DiskFolder diskFolder1))
+                        var childFolderType = currentFolder.Level == 0 ? folderType : FolderType.AllType;
+                        if (!_typeFolderDic.TryGetValue(folderKey, out DiskFolder childFolder))
                         {
-                            diskFolder1 = new DiskFolder
+                            childFolder = new DiskFolder
                             {
                                 ParentId = currentFolder.Id,
                                 FileName = paths[i],
                                 Level = (ushort)(currentFolder.Level + 1),
-                                FolderType = type1,
+                                FolderType = childFolderType,
                                 IsTypeFolder = true,
                             };
-                            diskFolder1.SetId(folderKey);
-                            _typeFolderDic.TryAdd(folderKey, diskFolder1);
+                            childFolder.SetId(folderKey);
+                            _typeFolderDic.TryAdd(folderKey, childFolder);
                         }
-                        currentFolder = diskFolder1;
+                        currentFolder = childFolder;
                     }
                 }
                 else
@@ -3132,20 +3129,20 @@ namespace SytaRel.Helper
             }
             foreach (var item in group)
             {
-                var temp = item.First();
-                var tempFolder = _typeFolderDic[temp.ParentTypeId];
+                var firstFile = item.First();
+                var tempFolder = _typeFolderDic[firstFile.ParentTypeId];
                 Queue<DiskFolder> queue = new Queue<DiskFolder>();
                 queue.Enqueue(tempFolder);
                 while (queue.Count > 0)
                 {
-                    var tempFolder1 = queue.Dequeue();
-                    if (!tempDic.ContainsKey(tempFolder1.Id))
+                    var folder = queue.Dequeue();
+                    if (!tempDic.ContainsKey(folder.Id))
                     {
-                        tempDic.Add(tempFolder1.Id, tempFolder1);
-                        if (_typeFolderDic.TryGetValue(tempFolder1.ParentId, out DiskFolder tempFolder2))
+                        tempDic.Add(folder.Id, folder);
+                        if (_typeFolderDic.TryGetValue(folder.ParentId, out DiskFolder parentFolder))
                         {
-                            tempFolder2.ChildFolderDic.TryAdd(tempFolder1.Id, tempFolder1);
-                            queue.Enqueue(tempFolder2);
+                            parentFolder.ChildFolderDic.TryAdd(folder.Id, folder);
+                            queue.Enqueue(parentFolder);
                         }
                     }
                 }
@@ -3157,14 +3154,14 @@ namespace SytaRel.Helper
         /// extension into the fixed subfolders. Other partitions put every file directly under the
         /// partition folder.
         /// </summary>
-        private static void AddiCloudFilesToTypeFolderDic(List<DiskFile> files, DiskPartitionType partType, bool isFile)
+        private static void AddiCloudFilesToTypeFolderDic(List<DiskFile> files, DiskPartitionType partType, bool splitByExtension)
         {
             if (files == null)
             {
                 return;
             }
             var tempDic = new Dictionary<int, DiskFolder>();
-            if (isFile)
+            if (splitByExtension)
             {
                 var group = files.GroupBy(p => p.Extension);
                 AddiCloudGroupToTypeFolderDic(group, ref tempDic, partType);
@@ -3212,20 +3209,20 @@ namespace SytaRel.Helper
             }
             foreach (var item in group)
             {
-                var temp = item.First();
-                var tempFolder = _typeFolderDic[temp.ParentTypeId];
+                var firstFile = item.First();
+                var tempFolder = _typeFolderDic[firstFile.ParentTypeId];
                 Queue<DiskFolder> queue = new Queue<DiskFolder>();
                 queue.Enqueue(tempFolder);
                 while (queue.Count > 0)
                 {
-                    var tempFolder1 = queue.Dequeue();
-                    if (!tempDic.ContainsKey(tempFolder1.Id))
+                    var folder = queue.Dequeue();
+                    if (!tempDic.ContainsKey(folder.Id))
                     {
-                        tempDic.Add(tempFolder1.Id, tempFolder1);
-                        if (_typeFolderDic.TryGetValue(tempFolder1.ParentId, out DiskFolder tempFolder2))
+                        tempDic.Add(folder.Id, folder);
+                        if (_typeFolderDic.TryGetValue(folder.ParentId, out DiskFolder parentFolder))
                         {
-                            tempFolder2.ChildFolderDic.TryAdd(tempFolder1.Id, tempFolder1);
-                            queue.Enqueue(tempFolder2);
+                            parentFolder.ChildFolderDic.TryAdd(folder.Id, folder);
+                            queue.Enqueue(parentFolder);
                         }
                     }
                 }
@@ -3261,20 +3258,20 @@ namespace SytaRel.Helper
             }
             // The whole batch shares one parent, so a single walk from the first file covers all
             // of it.
-            var temp = files.First();
-            var tempFolder = _typeFolderDic[temp.ParentTypeId];
+            var firstFile = files.First();
+            var tempFolder = _typeFolderDic[firstFile.ParentTypeId];
             Queue<DiskFolder> queue = new Queue<DiskFolder>();
             queue.Enqueue(tempFolder);
             while (queue.Count > 0)
             {
-                var tempFolder1 = queue.Dequeue();
-                if (!tempDic.ContainsKey(tempFolder1.Id))
+                var folder = queue.Dequeue();
+                if (!tempDic.ContainsKey(folder.Id))
                 {
-                    tempDic.Add(tempFolder1.Id, tempFolder1);
-                    if (_typeFolderDic.TryGetValue(tempFolder1.ParentId, out DiskFolder tempFolder2))
+                    tempDic.Add(folder.Id, folder);
+                    if (_typeFolderDic.TryGetValue(folder.ParentId, out DiskFolder parentFolder))
                     {
-                        tempFolder2.ChildFolderDic.TryAdd(tempFolder1.Id, tempFolder1);
-                        queue.Enqueue(tempFolder2);
+                        parentFolder.ChildFolderDic.TryAdd(folder.Id, folder);
+                        queue.Enqueue(parentFolder);
                     }
                 }
             }
@@ -3445,13 +3442,13 @@ namespace SytaRel.Helper
                         // matching files.
                         if (_folderDic.ContainsKey(tempFolder.ParentId))
                         {
-                            if (!_filterFolderDic.TryGetValue(tempFolder.ParentId, out DiskFolder tempFolder1))
+                            if (!_filterFolderDic.TryGetValue(tempFolder.ParentId, out DiskFolder parentFolder))
                             {
-                                tempFolder1 = _folderDic[tempFolder.ParentId].Copy();
-                                _filterFolderDic.TryAdd(tempFolder1.Id, tempFolder1);
+                                parentFolder = _folderDic[tempFolder.ParentId].Copy();
+                                _filterFolderDic.TryAdd(parentFolder.Id, parentFolder);
                             }
-                            tempFolder1.ChildFolderDic.TryAdd(tempFolder.Id, tempFolder);
-                            queue.Enqueue(tempFolder1);
+                            parentFolder.ChildFolderDic.TryAdd(tempFolder.Id, tempFolder);
+                            queue.Enqueue(parentFolder);
                         }
                     }
                 }
@@ -3509,13 +3506,13 @@ namespace SytaRel.Helper
                         tempFoldDic.Add(tempFolder.Id, tempFolder);
                         if (_typeFolderDic.ContainsKey(tempFolder.ParentId))
                         {
-                            if (!_filterTypeFolderDic.TryGetValue(tempFolder.ParentId, out DiskFolder tempFolder1))
+                            if (!_filterTypeFolderDic.TryGetValue(tempFolder.ParentId, out DiskFolder parentFolder))
                             {
-                                tempFolder1 = _typeFolderDic[tempFolder.ParentId].Copy();
-                                _filterTypeFolderDic.TryAdd(tempFolder1.Id, tempFolder1);
+                                parentFolder = _typeFolderDic[tempFolder.ParentId].Copy();
+                                _filterTypeFolderDic.TryAdd(parentFolder.Id, parentFolder);
                             }
-                            tempFolder1.ChildFolderDic.TryAdd(tempFolder.Id, tempFolder);
-                            queue.Enqueue(tempFolder1);
+                            parentFolder.ChildFolderDic.TryAdd(tempFolder.Id, tempFolder);
+                            queue.Enqueue(parentFolder);
                         }
                     }
                 }

@@ -106,17 +106,17 @@ namespace SytaRel.Models
         public void Checked(NameFilter filter)
         {
             if (filter == null ||
-                !(filter.Parent is T obj))
+                !(filter.Parent is T parent))
                 return;
 
             //选中时，全部子节点的状态
-            if(obj.Children.All(p => p.IsChecked == true))
-                obj.IsChecked = true;
+            if(parent.Children.All(p => p.IsChecked == true))
+                parent.IsChecked = true;
             //未选中时，负责子节点的状态
-            else if (obj.Children.Any(p => p.IsChecked == true))
-                obj.IsChecked = null;
+            else if (parent.Children.Any(p => p.IsChecked == true))
+                parent.IsChecked = null;
             else
-                obj.IsChecked = false;
+                parent.IsChecked = false;
 
             if (HasCheckedItems)
                 HasCheckedItems = false;
@@ -125,7 +125,7 @@ namespace SytaRel.Models
         }
 
         /// <summary>
-        /// Builds one item per FolderType, from BPhoto through the value whose byte is 10, only on
+        /// Builds one item per FolderType, from BPhoto through JNoExtension, only on
         /// the first call. Counts and children are then loaded in the background and merged in. T
         /// must be FileTypeFilter here, or the `as` cast yields null and the assignment throws.
         /// </summary>
@@ -135,7 +135,7 @@ namespace SytaRel.Models
             {
                 var list = new List<T>();
 
-                for (var t = FolderType.BPhoto; (byte)t <= 10; t++)
+                for (var t = FolderType.BPhoto; t <= FolderType.JNoExtension; t++)
                 {
                     var temp = new T();
                     (temp as FileTypeFilter).Name = t;
@@ -260,7 +260,7 @@ namespace SytaRel.Models
 
         /// <summary>
         /// Same load and merge as the file type filter, for FileTagsType items from LastEditor
-        /// through the value whose byte is 4. T must be FileTagsFilter here.
+        /// through NoneTag. T must be FileTagsFilter here.
         /// </summary>
         protected override void InitFileTagsFilter()
         {
@@ -268,7 +268,7 @@ namespace SytaRel.Models
             {
                 var list = new List<T>();
 
-                for (var t = FileTagsType.LastEditor; (byte)t <= 4; t++)
+                for (var t = FileTagsType.LastEditor; t <= FileTagsType.NoneTag; t++)
                 {
                     var temp = new T();
                     (temp as FileTagsFilter).Name = t;

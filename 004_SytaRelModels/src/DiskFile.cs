@@ -261,16 +261,16 @@ namespace SytaRel.Models
 
         public static byte[] Compress(StorageInfo storage)
         {
-            var options = StorageInfo.GetCompressData(storage.Offset);
+            var offset = StorageInfo.GetCompressData(storage.Offset);
             var start = StorageInfo.GetCompressData(storage.Start);
             var size = StorageInfo.GetCompressData(storage.Size);
-            byte[] result = new byte[1 + options.Item2 + start.Item2 + size.Item2];
+            byte[] result = new byte[1 + offset.Item2 + start.Item2 + size.Item2];
             // Two bits per field in the tag: bits 0-1 Offset, bits 2-3 Start, bits 4-5 Size.
             // Offset=10, Start=300, Size=70000 gives codes 0,1,2, tag 0x24, total 1+1+2+4=8 bytes.
-            result[0] = (byte)(options.Item1 + (start.Item1 << 2) + (size.Item1 << 4));
-            options.Item3.CopyTo(result, 1);
-            start.Item3.CopyTo(result, 1 + options.Item2);
-            size.Item3.CopyTo(result, 1 + options.Item2 + start.Item2);
+            result[0] = (byte)(offset.Item1 + (start.Item1 << 2) + (size.Item1 << 4));
+            offset.Item3.CopyTo(result, 1);
+            start.Item3.CopyTo(result, 1 + offset.Item2);
+            size.Item3.CopyTo(result, 1 + offset.Item2 + start.Item2);
             return result;
         }
 
@@ -321,9 +321,9 @@ namespace SytaRel.Models
                 return StorageInfo.Extract(startFileLength, data, offset + 1 + offsetFileLength);
             }
 
-            var tag2 = data[offset];
-            var offsetLength = StorageInfo.GetLengthFromTag(tag2, 0);
-            var startLength = StorageInfo.GetLengthFromTag(tag2, 1);
+            var entryTag = data[offset];
+            var offsetLength = StorageInfo.GetLengthFromTag(entryTag, 0);
+            var startLength = StorageInfo.GetLengthFromTag(entryTag, 1);
             return StorageInfo.Extract(startLength, data, offset + 1 + offsetLength);
         }
 

@@ -146,9 +146,9 @@ namespace SytaRel.Models
         }
 
 
-        private void UpdateItems(bool result)
+        private void UpdateItems(bool isOpen)
         {
-            if (!result)
+            if (!isOpen)
             {
                 return;
             }

@@ -306,7 +306,7 @@ namespace SytaRel.Helper.Filter
             }
             // A null Size counts as zero bytes and lands in Size0_1M. The boundaries are inclusive
             // lower limits; for example, exactly 1048576 bytes is Size1M_10M.
-            ulong size = (UInt64)(diskFile.Size ?? 0);
+            ulong size = diskFile.Size ?? 0;
             if (size >= 500 * MB)
             {
                 return FilterFileSizeType.Size500MMore;

@@ -45,44 +45,44 @@ namespace SytaRel.Helper.Filter
             List<int> keys = new List<int>();
             try
             {
-                // Bits 0-1 hold the file status. The loop bounds match the Begin and End members
-                // of each filter enum, so those enums and these loops must change together.
-                for(int i = 0; i <= 1; i++)
+                // Bits 0-1 hold the file status. The loop bounds are the Begin and End members of
+                // each filter enum.
+                for(int i = (int)FilterFileStatusType.Begin; i <= (int)FilterFileStatusType.End; i++)
                 {
-                    int key1 = 1 << i;
+                    int statusBit = 1 << i;
                     // Bits are tested one at a time, so the Begin, End and All members are never
                     // used as keys themselves.
-                    if ((key1 & (int)fileStatus) == key1)
+                    if ((statusBit & (int)fileStatus) == statusBit)
                     {
                         // BIT0-BIT1为文件分类(2bit), 则FileType的key偏移量为2
-                        for (int fileIndex = 2; fileIndex <= 11; fileIndex++)
+                        for (int fileIndex = (int)FilterFileType.Begin; fileIndex <= (int)FilterFileType.End; fileIndex++)
                         {
-                            int key2 = 1 << fileIndex;
-                            if ((key2 & (int)fileType) == key2)
+                            int typeBit = 1 << fileIndex;
+                            if ((typeBit & (int)fileType) == typeBit)
                             {
                                 // 然后FileSize的key偏移量为12
-                                for (int sizeIndex = 12; sizeIndex <= 16; sizeIndex++)
+                                for (int sizeIndex = (int)FilterFileSizeType.Begin; sizeIndex <= (int)FilterFileSizeType.End; sizeIndex++)
                                 {
-                                    int key3 = 1 << sizeIndex;
-                                    if ((key3 & (int)fileSize) == key3)
+                                    int sizeBit = 1 << sizeIndex;
+                                    if ((sizeBit & (int)fileSize) == sizeBit)
                                     {
                                         // 然后下面是文件修改时间的key, 偏移量为17
-                                        for (int modifiedIndex = 17; modifiedIndex <= 22; modifiedIndex++)
+                                        for (int modifiedIndex = (int)FilterModifyTimeType.Begin; modifiedIndex <= (int)FilterModifyTimeType.End; modifiedIndex++)
                                         {
-                                            int key4 = 1 << modifiedIndex;
-                                            if ((key4 & (int)timeType) == key4)
+                                            int timeBit = 1 << modifiedIndex;
+                                            if ((timeBit & (int)timeType) == timeBit)
                                             {
                                                 // Bits 23-26 hold the tags, the highest group. It
                                                 // stays below bit 31, so every key is a positive
                                                 // int.
-                                                for (int tagIndex = 23; tagIndex <= 26; tagIndex++)
+                                                for (int tagIndex = (int)FilterTagsType.Begin; tagIndex <= (int)FilterTagsType.End; tagIndex++)
                                                 {
-                                                    int key5 = 1 << tagIndex;
-                                                    if ((key5 & (int)tagsType) == key5)
+                                                    int tagBit = 1 << tagIndex;
+                                                    if ((tagBit & (int)tagsType) == tagBit)
                                                     {
                                                         // For example, LostFiles 1 | Photo 4 | Size0_1M 4096
                                                         // | Today 131072 | Artists 8388608 gives 8523781.
-                                                        keys.Add(key1| key2 | key3 | key4 | key5);
+                                                        keys.Add(statusBit| typeBit | sizeBit | timeBit | tagBit);
                                                     }
                                                 }
                                             }

@@ -86,6 +86,7 @@ namespace Tests.SytaRelModels
             DataParseHelper.ResetFilter(null);
             Assert.Empty(DataParseHelper.FilterFileDic);
             Assert.Equal(0u, DataParseHelper.FilterFolderRoots[0].Count);
+            Assert.Empty(DataParseHelper.FilterTypeFolderRoot.Children);
         }
 
         [Theory]

@@ -320,13 +320,13 @@ namespace SytaRel.Helper
         public static void InitThread()
         {
             AbortThread();
-            _cancelToken = new CancellationTokenSource();
+            var cancelToken = _cancelToken = new CancellationTokenSource();
             // LongRunning gives the parser its own thread instead of a pool thread. The loop
-            // blocks on _autoResetEvent for the whole scan.
+            // blocks on _autoResetEvent for the whole scan and watches only its own token.
             Task.Factory.StartNew(() =>
             {
-                OnFileParse();
-            }, _cancelToken.Token, TaskCreationOptions.LongRunning, TaskScheduler.Default);
+                OnFileParse(cancelToken);
+            }, cancelToken.Token, TaskCreationOptions.LongRunning, TaskScheduler.Default);
         }
         public static void AbortThread()
         {
@@ -829,8 +829,8 @@ namespace SytaRel.Helper
                 _partKeys = null;
 
                 _filterRootFolders = new ConcurrentCollection<DiskFolder>(new System.Collections.ObjectModel.ObservableCollection<DiskFolder>());
-                // Copy() followed by CreateChilds() gives each filtered root its own empty child
-                // collections, separate from the real tree.
+                // Copy() followed by CreateChilds() gives each filtered root, and the filtered type
+                // root below, its own empty child collections, separate from the real tree.
                 foreach (var item in _rootFolders.ToList())
                 {
                     var newfolder = item.Copy();
@@ -841,6 +841,7 @@ namespace SytaRel.Helper
                 _filterRootFolders[0].IsSelected = true;
 
                 _filterTypeRootFolder = _typeRootFolder.Copy();
+                _filterTypeRootFolder.CreateChilds();
                 _filterTypeRootFolder.IsExpanded = true;
                 _filterTypeRootFolder.IsSelected = true;
             }
@@ -1518,18 +1519,18 @@ namespace SytaRel.Helper
         /// TryDequeue only after it. This ordering is what lets the wait methods treat an empty
         /// queue as finished work, so it must not change.
         /// </summary>
-        private static void OnFileParse()
+        private static void OnFileParse(CancellationTokenSource cancelToken)
         {
             try
             {
-                while (!_cancelToken.IsCancellationRequested)
+                while (!cancelToken.IsCancellationRequested)
                 {
                     if (_jsonQueue.IsEmpty)
                     {
                         _autoResetEvent.WaitOne();
                         continue;
                     }
-                    while (!_jsonQueue.IsEmpty)
+                    while (!_jsonQueue.IsEmpty && !cancelToken.IsCancellationRequested)
                     {
                         if (IsPauseScan)
                         {
@@ -1562,8 +1563,8 @@ namespace SytaRel.Helper
                         }
                     }
                 }
-                _cancelToken.Dispose();
-                _cancelToken = null;
+                Interlocked.CompareExchange(ref _cancelToken, null, cancelToken);
+                cancelToken.Dispose();
             }
             catch { }
         }
